@@ -20,6 +20,7 @@ namespace Path.Tests
             Assert.Equal(new[] { "C:\\Users", "me" }, helper.Split("C:\\Users\\me\\"));
             Assert.Equal(new[] { "C:\\", "Users" }, helper.Split("C:\\Users"));
             Assert.Equal(new[] { "C:\\", "" }, helper.Split("C:\\"));
+            Assert.Equal(new[] { "a::b", "c" }, new PathHelper("::").Split("a::b::c"));
         }
 
         [Fact]

@@ -44,7 +44,7 @@ namespace Path
                 {
                     splitArray[0] += PathSeparator;
                 }
-                splitArray[1] = temp.Substring(lastSep + 1);
+                splitArray[1] = temp.Substring(lastSep + PathSeparator.Length);
             }
             return splitArray;
         }
