@@ -21,6 +21,7 @@ namespace Path.Tests
             Assert.Equal(new[] { "C:\\", "Users" }, helper.Split("C:\\Users"));
             Assert.Equal(new[] { "C:\\", "" }, helper.Split("C:\\"));
             Assert.Equal(new[] { "a::b", "c" }, new PathHelper("::").Split("a::b::c"));
+            Assert.Equal(new[] { "", "notes" }, new PathHelper("::").Split("notes"));
         }
 
         [Fact]

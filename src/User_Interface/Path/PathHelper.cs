@@ -38,13 +38,13 @@ namespace Path
                     temp = temp.Substring(0, temp.Length - PathSeparator.Length);
                 }
                 int lastSep = temp.LastIndexOf(PathSeparator);
-                splitArray[0] = temp.Substring(0, lastSep);
+                splitArray[0] = lastSep < 0 ? "" : temp.Substring(0, lastSep);
 
-                if (IsRootPath(splitArray[0] + PathSeparator)) // This makes sure that if we are splitting a root path //My/File/Sys will translate into My/File/Sys/ and Sys
+                if (lastSep >= 0 && IsRootPath(splitArray[0] + PathSeparator)) // This makes sure that if we are splitting a root path //My/File/Sys will translate into My/File/Sys/ and Sys
                 {
                     splitArray[0] += PathSeparator;
                 }
-                splitArray[1] = temp.Substring(lastSep + PathSeparator.Length);
+                splitArray[1] = temp.Substring(lastSep < 0 ? 0 : lastSep + PathSeparator.Length);
             }
             return splitArray;
         }
