@@ -32,19 +32,19 @@ namespace Path
             }
             else
             {
-                string temp = path;
+                string trimmedPath = path;
                 if (path.EndsWith(PathSeparator))
                 {
-                    temp = temp.Substring(0, temp.Length - PathSeparator.Length);
+                    trimmedPath = trimmedPath.Substring(0, trimmedPath.Length - PathSeparator.Length);
                 }
-                int lastSep = temp.LastIndexOf(PathSeparator);
-                splitArray[0] = lastSep < 0 ? "" : temp.Substring(0, lastSep);
+                int lastSep = trimmedPath.LastIndexOf(PathSeparator);
+                splitArray[0] = lastSep < 0 ? "" : trimmedPath.Substring(0, lastSep);
 
                 if (lastSep >= 0 && IsRootPath(splitArray[0] + PathSeparator)) // This makes sure that if we are splitting a root path //My/File/Sys will translate into My/File/Sys/ and Sys
                 {
                     splitArray[0] += PathSeparator;
                 }
-                splitArray[1] = temp.Substring(lastSep < 0 ? 0 : lastSep + PathSeparator.Length);
+                splitArray[1] = trimmedPath.Substring(lastSep < 0 ? 0 : lastSep + PathSeparator.Length);
             }
             return splitArray;
         }
